@@ -2,12 +2,10 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid;
 using DevExpress.Data;
-using DevExpress.XtraPrintingLinks;
 namespace SV_CN_TuyenSinh
 {
     public partial class Frm_CN_DanhSachTrungTuyen : DevExpress.XtraEditors.XtraForm
@@ -222,7 +220,13 @@ namespace SV_CN_TuyenSinh
 
         private void barButtonItem_Xuat_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            // Xuất danh sách đang hiển thị ra tập tin CSV do người dùng đặt tên
+            SaveFileDialog dialog = new SaveFileDialog();
+            dialog.Filter = "CSV (*.csv)|*.csv";
+            if (dialog.ShowDialog() == DialogResult.OK)
+            {
+                gridControl_KetQua.ExportToCsv(dialog.FileName);
+            }
         }
     }
 }

@@ -1,3 +1,5 @@
+#pragma warning disable 1591
+
 namespace SV_CN_TuyenSinh {
     
     
@@ -5,6 +7,207 @@ namespace SV_CN_TuyenSinh {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class QLTDHDataSet : global::System.Data.DataSet{
+        
+        private BacDaoTaoDataTable tableBacDaoTao;
+        private CTXetTuyenDataTable tableCTXetTuyen;
+        private KhoaHocDataTable tableKhoaHoc;
+        private NganhDataTable tableNganh;
+        private DanTocDataTable tableDanToc;
+        private TinhThanhDataTable tableTinhThanh;
+        private HoSoDangKyDataTable tableHoSoDangKy;
+        private XetTuyenDataTable tableXetTuyen;
+        private DoiTuongUuTienDataTable tableDoiTuongUuTien;
+        private KhoiThiDataTable tableKhoiThi;
+        private KhuVucDataTable tableKhuVuc;
+        private NganhTSDataTable tableNganhTS;
+        private LayThongTinXetTuyenDataTable tableLayThongTinXetTuyen;
+        private view_TS_XetTuyenDataTable tableview_TS_XetTuyen;
+        private LaySoLuongDataTable tableLaySoLuong;
+        private TrungTuyenDataTable tableTrungTuyen;
+        private CTDTDataTable tableCTDT;
+        private view_TS_CTDTDataTable tableview_TS_CTDT;
+        private TS_LayXetTuyenDataTable tableTS_LayXetTuyen;
+        private SinhVienDataTable tableSinhVien;
+        private LopDataTable tableLop;
+        private pro_TS_InDanhSachTrungTuyenDataTable tablepro_TS_InDanhSachTrungTuyen;
+        private view_TS_DSTrungTuyen_DongTienDataTable tableview_TS_DSTrungTuyen_DongTien;
+        private pro_TS_InDanhSachDataTable tablepro_TS_InDanhSach;
+        
+        private global::System.Data.DataRelation relationFK_HoSoDangKy_BacDaoTao;
+        private global::System.Data.DataRelation relationFK_CTXetTuyen_XetTuyen;
+        private global::System.Data.DataRelation relationFK_HoSoDangKy_XetTuyen;
+        private global::System.Data.DataRelation relationFK_XetTuyen_BacDaoTao;
+        private global::System.Data.DataRelation relationFK_XetTuyen_KhoaHoc;
+        private global::System.Data.DataRelation relationFK_HoSoDangKy_DoiTuongUuTien;
+        private global::System.Data.DataRelation relationFK_HoSoDangKy_KhoaHoc;
+        private global::System.Data.DataRelation relationFK_HoSoDangKy_KhoiThi;
+        private global::System.Data.DataRelation relationFK_HoSoDangKy_KhuVuc;
+        private global::System.Data.DataRelation relationFK_HoSoDangKy_NganhTS;
+        private global::System.Data.DataRelation relationFK_XetTuyen_NganhTS;
+        private global::System.Data.DataRelation relationFK_CTXetTuyen_KhoiThi;
+        private global::System.Data.DataRelation relationFK_CTXetTuyen_XetTuyen1;
+        private global::System.Data.DataRelation relationFK_CTXetTuyen_XetTuyen2;
+        private global::System.Data.DataRelation relationFK_HoSoDangKy_XetTuyen1;
+        private global::System.Data.DataRelation relationFK_ChuongTrinhDaoTao_BacDaoTao;
+        private global::System.Data.DataRelation relationFK_CTDT_KhoaHoc;
+        private global::System.Data.DataRelation relationFK_CTDT_Nganh;
+        private global::System.Data.DataRelation relationFK_SinhVien_DanToc;
+        private global::System.Data.DataRelation relationFK_SinhVien_HoSoDangKy;
+        private global::System.Data.DataRelation relationFK_SinhVien_HoSoDangKy1;
+        private global::System.Data.DataRelation relationFK_SinhVien_Lop;
+        private global::System.Data.DataRelation relationFK_Lop_CTDT;
+        
+        public QLTDHDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        public BacDaoTaoDataTable BacDaoTao {
+            get {
+                return this.tableBacDaoTao;
+            }
+        }
+        
+        public KhoaHocDataTable KhoaHoc {
+            get {
+                return this.tableKhoaHoc;
+            }
+        }
+        
+        public NganhTSDataTable NganhTS {
+            get {
+                return this.tableNganhTS;
+            }
+        }
+        
+        public XetTuyenDataTable XetTuyen {
+            get {
+                return this.tableXetTuyen;
+            }
+        }
+        
+        public TS_LayXetTuyenDataTable TS_LayXetTuyen {
+            get {
+                return this.tableTS_LayXetTuyen;
+            }
+        }
+        
+        public LaySoLuongDataTable LaySoLuong {
+            get {
+                return this.tableLaySoLuong;
+            }
+        }
+        
+        public TrungTuyenDataTable TrungTuyen {
+            get {
+                return this.tableTrungTuyen;
+            }
+        }
+        
+        public pro_TS_InDanhSachTrungTuyenDataTable pro_TS_InDanhSachTrungTuyen {
+            get {
+                return this.tablepro_TS_InDanhSachTrungTuyen;
+            }
+        }
+        
+        public pro_TS_InDanhSachDataTable pro_TS_InDanhSach {
+            get {
+                return this.tablepro_TS_InDanhSach;
+            }
+        }
+        
+        public view_TS_DSTrungTuyen_DongTienDataTable view_TS_DSTrungTuyen_DongTien {
+            get {
+                return this.tableview_TS_DSTrungTuyen_DongTien;
+            }
+        }
+        
+        public view_TS_CTDTDataTable view_TS_CTDT {
+            get {
+                return this.tableview_TS_CTDT;
+            }
+        }
+        
+        public LopDataTable Lop {
+            get {
+                return this.tableLop;
+            }
+        }
+        
+        public SinhVienDataTable SinhVien {
+            get {
+                return this.tableSinhVien;
+            }
+        }
+        
+        private void InitClass() {
+            this.DataSetName = "QLTDHDataSet";
+            this.tableBacDaoTao = new BacDaoTaoDataTable();
+            base.Tables.Add(this.tableBacDaoTao);
+            this.tableKhoaHoc = new KhoaHocDataTable();
+            base.Tables.Add(this.tableKhoaHoc);
+            this.tableNganhTS = new NganhTSDataTable();
+            base.Tables.Add(this.tableNganhTS);
+            this.tableXetTuyen = new XetTuyenDataTable();
+            base.Tables.Add(this.tableXetTuyen);
+            this.tableTS_LayXetTuyen = new TS_LayXetTuyenDataTable();
+            base.Tables.Add(this.tableTS_LayXetTuyen);
+            this.tableLaySoLuong = new LaySoLuongDataTable();
+            base.Tables.Add(this.tableLaySoLuong);
+            this.tableTrungTuyen = new TrungTuyenDataTable();
+            base.Tables.Add(this.tableTrungTuyen);
+            this.tablepro_TS_InDanhSachTrungTuyen = new pro_TS_InDanhSachTrungTuyenDataTable();
+            base.Tables.Add(this.tablepro_TS_InDanhSachTrungTuyen);
+            this.tablepro_TS_InDanhSach = new pro_TS_InDanhSachDataTable();
+            base.Tables.Add(this.tablepro_TS_InDanhSach);
+            this.tableview_TS_DSTrungTuyen_DongTien = new view_TS_DSTrungTuyen_DongTienDataTable();
+            base.Tables.Add(this.tableview_TS_DSTrungTuyen_DongTien);
+            this.tableview_TS_CTDT = new view_TS_CTDTDataTable();
+            base.Tables.Add(this.tableview_TS_CTDT);
+            this.tableLop = new LopDataTable();
+            base.Tables.Add(this.tableLop);
+            this.tableSinhVien = new SinhVienDataTable();
+            base.Tables.Add(this.tableSinhVien);
+        }
+        
+        /// <summary>
+        ///The columns of the applicant lists (view_TS_XetTuyen), shared by the tables of the three lists.
+        ///</summary>
+        private static void InitHoSoColumns(global::System.Data.DataColumnCollection columns) {
+            columns.Add("MaHoSo", typeof(string));
+            columns.Add("HoTen", typeof(string));
+            columns.Add("NgaySinh", typeof(global::System.DateTime));
+            columns.Add("GioiTinh", typeof(bool));
+            columns.Add("DanToc", typeof(string));
+            columns.Add("SoDTLienLac", typeof(string));
+            columns.Add("DiaChiLienLac", typeof(string));
+            columns.Add("TenTinhThanh", typeof(string));
+            columns.Add("MaTruong", typeof(string));
+            columns.Add("SoBaoDanh", typeof(string));
+            columns.Add("TenKhuVuc", typeof(string));
+            columns.Add("TenDoiTuong", typeof(string));
+            columns.Add("KhoiThi", typeof(string));
+            columns.Add("DiemMon1", typeof(decimal));
+            columns.Add("DiemMon2", typeof(decimal));
+            columns.Add("DiemMon3", typeof(decimal));
+            columns.Add("NguyenVong", typeof(int));
+            columns.Add("DiemKhuVuc", typeof(decimal));
+            columns.Add("DiemDoiTuong", typeof(decimal));
+            columns.Add("CongThucTinhDiem", typeof(string));
+            columns.Add("TongDiem", typeof(decimal));
+            columns.Add("MaNganhTS", typeof(string));
+            columns.Add("TenNganh", typeof(string));
+            columns.Add("MaBacDaoTao", typeof(string));
+            columns.Add("TenBacDaoTao", typeof(string));
+            columns.Add("TenKhoaHoc", typeof(string));
+            columns.Add("MaXetTuyen", typeof(string));
+            columns.Add("MaKhoaHoc", typeof(string));
+            columns.Add("DiemChuan", typeof(decimal));
+            columns.Add("TrungTuyen", typeof(bool));
+            columns.Add("DongTien", typeof(bool));
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
@@ -284,6 +487,512 @@ namespace SV_CN_TuyenSinh {
             this.relationFK_SinhVien_HoSoDangKy1 = base.Relations["FK_SinhVien_HoSoDangKy1"];
             this.relationFK_SinhVien_Lop = base.Relations["FK_SinhVien_Lop"];
             this.relationFK_Lop_CTDT = base.Relations["FK_Lop_CTDT"];
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class BacDaoTaoDataTable : global::System.Data.DataTable {
+            
+            public BacDaoTaoDataTable() {
+                this.TableName = "BacDaoTao";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            internal BacDaoTaoDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+            
+            private void InitClass() {
+                base.Columns.Add("MaBacDaoTao", typeof(string));
+                base.Columns.Add("TenBacDaoTao", typeof(string));
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class CTXetTuyenDataTable : global::System.Data.DataTable {
+            
+            internal CTXetTuyenDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class KhoaHocDataTable : global::System.Data.DataTable {
+            
+            public KhoaHocDataTable() {
+                this.TableName = "KhoaHoc";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            internal KhoaHocDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+            
+            private void InitClass() {
+                base.Columns.Add("MaKhoaHoc", typeof(string));
+                base.Columns.Add("TenKhoaHoc", typeof(string));
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class NganhDataTable : global::System.Data.DataTable {
+            
+            internal NganhDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class DanTocDataTable : global::System.Data.DataTable {
+            
+            internal DanTocDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class TinhThanhDataTable : global::System.Data.DataTable {
+            
+            internal TinhThanhDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class HoSoDangKyDataTable : global::System.Data.DataTable {
+            
+            internal HoSoDangKyDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class XetTuyenDataTable : global::System.Data.DataTable {
+            
+            public XetTuyenDataTable() {
+                this.TableName = "XetTuyen";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            internal XetTuyenDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+            
+            private void InitClass() {
+                base.Columns.Add("MaXetTuyen", typeof(string));
+                base.Columns.Add("TenMaXetTuyen", typeof(string));
+                base.Columns.Add("MaKhoaHoc", typeof(string));
+                base.Columns.Add("MaBacDaoTao", typeof(string));
+                base.Columns.Add("MaNganhTS", typeof(string));
+                base.Columns.Add("DiemChuan", typeof(decimal));
+                base.Columns.Add("SoLuong", typeof(int));
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class DoiTuongUuTienDataTable : global::System.Data.DataTable {
+            
+            internal DoiTuongUuTienDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class KhoiThiDataTable : global::System.Data.DataTable {
+            
+            internal KhoiThiDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class KhuVucDataTable : global::System.Data.DataTable {
+            
+            internal KhuVucDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class NganhTSDataTable : global::System.Data.DataTable {
+            
+            public NganhTSDataTable() {
+                this.TableName = "NganhTS";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            internal NganhTSDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+            
+            private void InitClass() {
+                base.Columns.Add("MaNganhTS", typeof(string));
+                base.Columns.Add("TenNganh", typeof(string));
+                base.Columns.Add("MaNganh", typeof(string));
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class LayThongTinXetTuyenDataTable : global::System.Data.DataTable {
+            
+            internal LayThongTinXetTuyenDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class view_TS_XetTuyenDataTable : global::System.Data.DataTable {
+            
+            internal view_TS_XetTuyenDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class LaySoLuongDataTable : global::System.Data.DataTable {
+            
+            public LaySoLuongDataTable() {
+                this.TableName = "LaySoLuong";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            internal LaySoLuongDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+            
+            private void InitClass() {
+                base.Columns.Add("SoLuong", typeof(int));
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class TrungTuyenDataTable : global::System.Data.DataTable {
+            
+            public TrungTuyenDataTable() {
+                this.TableName = "TrungTuyen";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            internal TrungTuyenDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+            
+            private void InitClass() {
+                base.Columns.Add("MaHoSo", typeof(string));
+                base.Columns.Add("TrungTuyen", typeof(bool));
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class CTDTDataTable : global::System.Data.DataTable {
+            
+            internal CTDTDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class view_TS_CTDTDataTable : global::System.Data.DataTable {
+            
+            public view_TS_CTDTDataTable() {
+                this.TableName = "view_TS_CTDT";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            internal view_TS_CTDTDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+            
+            private void InitClass() {
+                base.Columns.Add("MaCTDT", typeof(string));
+                base.Columns.Add("TenCTDT", typeof(string));
+                base.Columns.Add("MaBacDaoTao", typeof(string));
+                base.Columns.Add("MaKhoaHoc", typeof(string));
+                base.Columns.Add("MaNganh", typeof(string));
+                base.Columns.Add("MaNganhTS", typeof(string));
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class TS_LayXetTuyenDataTable : global::System.Data.DataTable {
+            
+            public TS_LayXetTuyenDataTable() {
+                this.TableName = "TS_LayXetTuyen";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            internal TS_LayXetTuyenDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+            
+            private void InitClass() {
+                base.Columns.Add("MaXetTuyen", typeof(string));
+                base.Columns.Add("TenMaXetTuyen", typeof(string));
+                base.Columns.Add("MaKhoaHoc", typeof(string));
+                base.Columns.Add("MaBacDaoTao", typeof(string));
+                base.Columns.Add("MaNganhTS", typeof(string));
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class SinhVienDataTable : global::System.Data.DataTable {
+            
+            public SinhVienDataTable() {
+                this.TableName = "SinhVien";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            internal SinhVienDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+            
+            private void InitClass() {
+                base.Columns.Add("MaSinhVien", typeof(string));
+                base.Columns.Add("HoTen", typeof(string));
+                base.Columns.Add("GioiTinh", typeof(bool));
+                base.Columns.Add("MaDanToc", typeof(string));
+                base.Columns.Add("NgaySinh", typeof(global::System.DateTime));
+                base.Columns.Add("NoiSinh", typeof(string));
+                base.Columns.Add("QueQuan", typeof(string));
+                base.Columns.Add("TonGiao", typeof(string));
+                base.Columns.Add("QuocTich", typeof(string));
+                base.Columns.Add("SoCMND", typeof(string));
+                base.Columns.Add("NgayCapCMND", typeof(global::System.DateTime));
+                base.Columns.Add("NoiCapCMND", typeof(string));
+                base.Columns.Add("HoKhauThuongTru", typeof(string));
+                base.Columns.Add("DiaChiLienLac", typeof(string));
+                base.Columns.Add("SoDienThoai", typeof(string));
+                base.Columns.Add("Email", typeof(string));
+                base.Columns.Add("HoTenCha", typeof(string));
+                base.Columns.Add("NgheNghiepCha", typeof(string));
+                base.Columns.Add("HoTenMe", typeof(string));
+                base.Columns.Add("NgheNghiepMe", typeof(string));
+                base.Columns.Add("DoanVien", typeof(bool));
+                base.Columns.Add("NgayVaoDoan", typeof(global::System.DateTime));
+                base.Columns.Add("DangVien", typeof(bool));
+                base.Columns.Add("NgayVaoDang", typeof(global::System.DateTime));
+                base.Columns.Add("TinhTrang", typeof(string));
+                base.Columns.Add("MaLop", typeof(string));
+                base.Columns.Add("HinhAnh", typeof(string));
+                base.Columns.Add("GhiChu", typeof(string));
+                base.Columns.Add("MaHoSo", typeof(string));
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class LopDataTable : global::System.Data.DataTable {
+            
+            public LopDataTable() {
+                this.TableName = "Lop";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            internal LopDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+            
+            private void InitClass() {
+                base.Columns.Add("MaLop", typeof(string));
+                base.Columns.Add("TenLop", typeof(string));
+                base.Columns.Add("MaCTDT", typeof(string));
+                base.Columns.Add("GhiChu", typeof(string));
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class pro_TS_InDanhSachTrungTuyenDataTable : global::System.Data.DataTable {
+            
+            public pro_TS_InDanhSachTrungTuyenDataTable() {
+                this.TableName = "pro_TS_InDanhSachTrungTuyen";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            internal pro_TS_InDanhSachTrungTuyenDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+            
+            private void InitClass() {
+                InitHoSoColumns(base.Columns);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class view_TS_DSTrungTuyen_DongTienDataTable : global::System.Data.DataTable {
+            
+            public view_TS_DSTrungTuyen_DongTienDataTable() {
+                this.TableName = "view_TS_DSTrungTuyen_DongTien";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            internal view_TS_DSTrungTuyen_DongTienDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+            
+            private void InitClass() {
+                InitHoSoColumns(base.Columns);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class pro_TS_InDanhSachDataTable : global::System.Data.DataTable {
+            
+            public pro_TS_InDanhSachDataTable() {
+                this.TableName = "pro_TS_InDanhSach";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            internal pro_TS_InDanhSachDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+            
+            private void InitClass() {
+                InitHoSoColumns(base.Columns);
+            }
         }
     }
 }
