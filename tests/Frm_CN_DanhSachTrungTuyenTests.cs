@@ -33,13 +33,7 @@ namespace SV_CN_TuyenSinh.Tests
         {
             using (Frm_CN_DanhSachTrungTuyen form = GiaoDien.Mo<Frm_CN_DanhSachTrungTuyen>())
             {
-                Assert.Equal(new[] { "K10", "K11" }, GiaoDien.DanhSach(form, "gridLookUpEdit_KhoaHoc"));
-                Assert.Equal(new[] { "CD", "DH" }, GiaoDien.DanhSach(form, "gridLookUpEdit_BacDaoTao"));
-                Assert.Equal(new[] { "TS01", "TS02" }, GiaoDien.DanhSach(form, "gridLookUpEdit_Nganh"));
-                GiaoDien.Chon(form, "gridLookUpEdit_KhoaHoc", "K10");
-                Assert.Equal(new[] { "XT1", "XT2" }, GiaoDien.DanhSach(form, "gridLookUpEdit_XetTuyen"));
-                GiaoDien.Chon(form, "gridLookUpEdit_Nganh", "TS02");
-                Assert.Equal(new[] { "XT2" }, GiaoDien.DanhSach(form, "gridLookUpEdit_XetTuyen"));
+                GiaoDien.KiemTraLookUpsVaDotXetTuyen(form);
             }
         }
 

@@ -111,6 +111,18 @@ namespace SV_CN_TuyenSinh.Tests
             return nguon.List.Cast<DataRowView>().Select(r => Convert.ToString(r[lookUp.Properties.ValueMember])).ToList();
         }
 
+        /// <summary>The lookups list the course, level and major codes; choosing them narrows the rounds (J2, J11).</summary>
+        public static void KiemTraLookUpsVaDotXetTuyen(Form form)
+        {
+            Assert.Equal(new[] { "K10", "K11" }, DanhSach(form, "gridLookUpEdit_KhoaHoc"));
+            Assert.Equal(new[] { "CD", "DH" }, DanhSach(form, "gridLookUpEdit_BacDaoTao"));
+            Assert.Equal(new[] { "TS01", "TS02" }, DanhSach(form, "gridLookUpEdit_Nganh"));
+            Chon(form, "gridLookUpEdit_KhoaHoc", "K10");
+            Assert.Equal(new[] { "XT1", "XT2" }, DanhSach(form, "gridLookUpEdit_XetTuyen"));
+            Chon(form, "gridLookUpEdit_Nganh", "TS02");
+            Assert.Equal(new[] { "XT2" }, DanhSach(form, "gridLookUpEdit_XetTuyen"));
+        }
+
         public static void Bam(Form form, string tieuDe)
         {
             ToolStripMenuItem muc = form.Controls.OfType<DevExpress.XtraBars.BarDockControl>().SelectMany(d => d.Controls.OfType<MenuStrip>()).Single().Items
