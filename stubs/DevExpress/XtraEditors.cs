@@ -111,12 +111,6 @@ namespace DevExpress.XtraEditors
 
         internal void CreateButtons()
         {
-            foreach (RadioButton button in buttons)
-            {
-                Controls.Remove(button);
-                button.Dispose();
-            }
-            buttons.Clear();
             foreach (RadioGroupItem item in Properties.Items)
             {
                 RadioButton button = new RadioButton();
