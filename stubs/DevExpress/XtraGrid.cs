@@ -1,6 +1,7 @@
 // Stand-in for DevExpress XtraGrid, written for this project on System.Windows.Forms: the grid
 // control shows its banded view's rows in an unbound DataGridView, refilled when the data or the
-// layout changes, under a group panel that takes dropped column headers and groups the rows by them.
+// layout changes, under a group panel that takes dropped column headers and groups the rows by them;
+// a grouped column's name dragged from the panel back onto the grid ungroups it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -24,7 +25,7 @@ namespace DevExpress.XtraGrid
     public class GridControl : Control, ISupportInitialize
     {
         private readonly DataGridView grid = new DataGridView();
-        private readonly Label groupPanel = new Label();
+        private readonly FlowLayoutPanel groupPanel = new FlowLayoutPanel();
         private readonly Font groupRowFont;
         private object dataSource;
         private IBindingList boundList;
@@ -40,13 +41,15 @@ namespace DevExpress.XtraGrid
             grid.AllowUserToDeleteRows = false;
             grid.RowHeadersVisible = false;
             grid.MouseDown += Grid_MouseDown;
-            grid.MouseMove += Grid_MouseMove;
+            grid.MouseMove += Column_MouseMove;
             grid.MouseUp += (sender, e) => draggedColumn = null;
+            grid.AllowDrop = true;
+            grid.DragEnter += Grid_DragEnter;
+            grid.DragDrop += Grid_DragDrop;
             grid.RowPostPaint += Grid_RowPostPaint;
             groupRowFont = new Font(grid.Font, FontStyle.Bold);
             groupPanel.Dock = DockStyle.Top;
             groupPanel.Height = 28;
-            groupPanel.TextAlign = ContentAlignment.MiddleLeft;
             groupPanel.BackColor = SystemColors.ControlDark;
             groupPanel.ForeColor = SystemColors.ControlLightLight;
             groupPanel.AllowDrop = true;
@@ -172,9 +175,26 @@ namespace DevExpress.XtraGrid
             }
             IList<GridColumn> groupedColumns = view.GroupedColumns;
             groupPanel.Visible = view.OptionsView.ShowGroupPanel;
-            groupPanel.Text = groupedColumns.Count == 0
-                ? view.GroupPanelText
-                : string.Join("  >  ", groupedColumns.Select(c => c.FieldName));
+            Control[] labels = groupPanel.Controls.Cast<Control>().ToArray();
+            groupPanel.Controls.Clear();
+            // The old labels are disposed after the events in hand: one may be the name just dragged off.
+            Action disposeLabels = () => Array.ForEach(labels, label => label.Dispose());
+            if (IsHandleCreated)
+            {
+                BeginInvoke(disposeLabels);
+            }
+            else
+            {
+                disposeLabels();
+            }
+            if (groupedColumns.Count == 0)
+            {
+                AddGroupPanelLabel(view.GroupPanelText, null);
+            }
+            foreach (GridColumn column in groupedColumns)
+            {
+                AddGroupPanelLabel(column.FieldName, column);
+            }
             grid.Rows.Clear();
             grid.Columns.Clear();
             grid.ReadOnly = !view.OptionsBehavior.Editable;
@@ -197,6 +217,24 @@ namespace DevExpress.XtraGrid
                 AddRows(rows, view, columns, view.ShownRows(), groupedColumns, 0);
                 grid.Rows.AddRange(rows.ToArray());
             }
+        }
+
+        /// <summary>Adds to the group panel a label, on a darker box when it names a grouped column.</summary>
+        private void AddGroupPanelLabel(string text, GridColumn column)
+        {
+            Label label = new Label();
+            label.Text = text;
+            label.Tag = column;
+            label.AutoSize = true;
+            label.Margin = new Padding(4, 4, 0, 0);
+            label.Padding = new Padding(2);
+            label.BackColor = column == null ? groupPanel.BackColor : SystemColors.ControlDarkDark;
+            label.AllowDrop = true;
+            label.DragEnter += GroupPanel_DragEnter;
+            label.DragDrop += GroupPanel_DragDrop;
+            label.MouseDown += GroupPanelLabel_MouseDown;
+            label.MouseMove += Column_MouseMove;
+            groupPanel.Controls.Add(label);
         }
 
         private void AddRows(List<DataGridViewRow> gridRows, AdvBandedGridView view, List<BandedGridColumn> columns,
@@ -243,7 +281,13 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        private void Grid_MouseMove(object sender, MouseEventArgs e)
+        private void GroupPanelLabel_MouseDown(object sender, MouseEventArgs e)
+        {
+            draggedColumn = e.Button == MouseButtons.Left ? ((Label)sender).Tag as GridColumn : null;
+            dragStart = e.Location;
+        }
+
+        private void Column_MouseMove(object sender, MouseEventArgs e)
         {
             Size dragSize = SystemInformation.DragSize;
             if (draggedColumn != null && e.Button == MouseButtons.Left
@@ -267,6 +311,28 @@ namespace DevExpress.XtraGrid
             if (column != null && view != null && column.GroupIndex < 0)
             {
                 column.GroupIndex = view.GroupCount;
+            }
+        }
+
+        private void Grid_DragEnter(object sender, DragEventArgs e)
+        {
+            GridColumn column = e.Data.GetData(typeof(GridColumn).FullName) as GridColumn;
+            e.Effect = column != null && column.GroupIndex >= 0 ? DragDropEffects.Move : DragDropEffects.None;
+        }
+
+        /// <summary>Ungroups a grouped column dropped on the grid; those after it move up one place.</summary>
+        private void Grid_DragDrop(object sender, DragEventArgs e)
+        {
+            GridColumn column = e.Data.GetData(typeof(GridColumn).FullName) as GridColumn;
+            AdvBandedGridView view = MainView as AdvBandedGridView;
+            if (column != null && view != null && column.GroupIndex >= 0)
+            {
+                int groupIndex = column.GroupIndex;
+                column.GroupIndex = -1;
+                foreach (GridColumn other in view.GroupedColumns.Where(c => c.GroupIndex > groupIndex))
+                {
+                    other.GroupIndex--;
+                }
             }
         }
 
