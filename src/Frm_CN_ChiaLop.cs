@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Transactions;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -178,6 +179,10 @@ namespace SV_CN_TuyenSinh
 				{
 					groupControl_NhapTTDeCL.Enabled = true;
 				}
+				else
+				{
+					groupControl_NhapTTDeCL.Enabled = false;
+				}
 			}
 		}
 
@@ -210,13 +215,13 @@ namespace SV_CN_TuyenSinh
 
 		private void barButtonItem_ChiaLop_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			if (gridLookUpEdit_CTDT.EditValue != null)
+			short slLop; // Số lượng lớp
+			// Splits only when there is a list to split and the class count parses as a short
+			// greater than zero; the arrays below are sized from this value.
+			if (gridLookUpEdit_CTDT.EditValue != null && qLTDHDataSet.view_TS_DSTrungTuyen_DongTien.Rows.Count > 0 && short.TryParse(textEdit_SoLop.Text, out slLop) && slLop > 0)
 			{
 				string aMaCTDT = gridLookUpEdit_CTDT.EditValue.ToString();
 				int slSinhVien = qLTDHDataSet.view_TS_DSTrungTuyen_DongTien.Rows.Count; // Số lượng sinh viên
-				// The class count must parse as a short greater than zero. An empty or non-numeric
-				// entry makes Convert throw, and the arrays below are sized from this value.
-				int slLop = Convert.ToInt16(textEdit_SoLop.Text); // Số lượng lớp
 				// Decimal division then rounding, e.g. 10 students over 3 classes gives 3.33,
 				// rounded to 3.
 				int sinhVienTrungBinh = (int)Math.Round((decimal)((decimal)slSinhVien / (decimal)slLop), 0); // Số sinh viên trung bình 1 lớp
@@ -293,9 +298,22 @@ namespace SV_CN_TuyenSinh
 				}
 			}
 			// Classes are saved before students, so the class codes the new student rows refer to
-			// already exist when those rows are inserted.
-			lopTableAdapter.Update(qLTDHDataSet.Lop);
-			sinhVienTableAdapter.Update(qLTDHDataSet.SinhVien);
+			// already exist when those rows are inserted. Both are saved in one transaction: when
+			// either fails (a class code that exists already, say), neither is kept and the error
+			// is shown.
+			try
+			{
+				using (TransactionScope giaoDich = new TransactionScope())
+				{
+					lopTableAdapter.Update(qLTDHDataSet.Lop);
+					sinhVienTableAdapter.Update(qLTDHDataSet.SinhVien);
+					giaoDich.Complete();
+				}
+			}
+			catch (Exception ex)
+			{
+				XtraMessageBox.Show(ex.Message);
+			}
 		}
 
 		/// <summary>

@@ -73,8 +73,10 @@ namespace SV_CN_TuyenSinh
             {
                 maXetTuyen = gridLookUpEdit_XetTuyen.EditValue.ToString();
             }
-            // maXetTuyen is a field, so a value from an earlier click is reused if the round
-            // editor is now empty.
+            else
+            {
+                maXetTuyen = null;
+            }
             if (maXetTuyen != null)
             {
                 // Lấy số lượng cần lấy kết quả
@@ -103,10 +105,11 @@ namespace SV_CN_TuyenSinh
                     xem thí sinh đó trong kết quả xét tuyển mới được lưu không, nếu có thì số TrungTuyen = 1 (trúng tuyển) */
 
                     trungTuyenTableAdapter.Fill(qLTDHDataSet.TrungTuyen, maXetTuyen);
-                    // Only applicants still in the capped list get TrungTuyen set to 1. Everyone
-                    // else keeps whatever value is already stored.
+                    // Applicants in the capped list get TrungTuyen set to 1, every other applicant
+                    // of the round 0, so one admitted by an earlier run is no longer kept.
                     for (int i = 0; i < qLTDHDataSet.TrungTuyen.Rows.Count; i++)
                     {
+                        qLTDHDataSet.TrungTuyen.Rows[i]["TrungTuyen"] = 0;
                         for (int j = 0; j < qLTDHDataSet.pro_TS_InDanhSachTrungTuyen.Rows.Count; j++)
                         {
                             // The codes are compared as strings, so the two tables may hold MaHoSo
@@ -141,11 +144,11 @@ namespace SV_CN_TuyenSinh
                 item.DisplayFormat = "Tổng: {0}";
                 item.SummaryType = DevExpress.Data.SummaryItemType.Count;
                 item.ShowInGroupColumnFooter = advBandedGridView_KetQua.Columns["MaHoSo"];
-                // Each click adds another count summary to the view, so repeated clicks stack up
-                // identical items.
+                // The summary of an earlier click is removed first, so repeated clicks show one count.
+                advBandedGridView_KetQua.GroupSummary.Clear();
                 advBandedGridView_KetQua.GroupSummary.Add(item);
-                int i = 0;
-                int dem = 1;//đếm tổng số thí sinh
+                int i = -1;
+                int dem = -1;//đếm tổng số thí sinh
                 // Lưu dữ liệu được nhóm vào bảng
                 DataTable dt = new DataTable();
                 // The chart table has the grouped field's values in column 0 and an Int32 count in
@@ -153,8 +156,9 @@ namespace SV_CN_TuyenSinh
                 dt.Columns.Add(advBandedGridView_KetQua.GroupedColumns[0].FieldName);
                 dt.Columns.Add("TongSo", System.Type.GetType("System.Int32"));
 
-                // The scan stops at the first index with no print value. A value equal to the last
-                // added row is skipped, and dem advances only when a row is added.
+                // The scan walks the group rows, whose handles are negative (-1, -2, ...), and stops
+                // at the first handle with no print value. A value equal to the last added row is
+                // skipped, and dem moves on only when a row is added.
                 while (advBandedGridView_KetQua.GetGroupRowPrintValue(i) != null)
                 {
 
@@ -163,17 +167,17 @@ namespace SV_CN_TuyenSinh
                         if (dt.Rows[dt.Rows.Count - 1][0].ToString() != advBandedGridView_KetQua.GetGroupRowPrintValue(i).ToString())
                         {
                             dt.Rows.Add(advBandedGridView_KetQua.GetGroupRowPrintValue(i), advBandedGridView_KetQua.GetGroupSummaryValue(dem, item));
-                            dem++;
+                            dem--;
                         }
                     }
                     else
                     {
                         dt.Rows.Add(advBandedGridView_KetQua.GetGroupRowPrintValue(i), advBandedGridView_KetQua.GetGroupSummaryValue(dem, item));
-                        dem++;
+                        dem--;
                     }
 
 
-                    i++;
+                    i--;
 
                 }
                 // Hiển thị theo dạng biểu đồ
@@ -182,6 +186,7 @@ namespace SV_CN_TuyenSinh
 
                 f.StartPosition = FormStartPosition.CenterParent;
                 f.ShowDialog();
+                f.Dispose();
             }
         }
 

@@ -66,39 +66,43 @@ namespace SV_CN_TuyenSinh
                 groupSum.DisplayFormat = "Tổng: {0}";
                 groupSum.SummaryType = DevExpress.Data.SummaryItemType.Count;
                 groupSum.ShowInGroupColumnFooter = advBandedGridView_KetQua.Columns["MaHoSo"];
+                // The summary of an earlier click is removed first, so repeated clicks show one count.
+                advBandedGridView_KetQua.GroupSummary.Clear();
                 advBandedGridView_KetQua.GroupSummary.Add(groupSum);
-                int rowIndex = 0, groupIndex = 1;
+                int rowIndex = -1, groupIndex = -1;
                 DataTable  tbl = new DataTable();
                 // The first column takes the grouped field's name, so the dialog's table matches
                 // whatever column the user grouped by.
                 tbl.Columns.Add(advBandedGridView_KetQua.GroupedColumns[0].FieldName);
                 tbl.Columns.Add("TongSo", typeof(Int32));
-                // The walk stops at the first index whose group print value is null. A row is
-                // added only when the value differs from the last added one, so repeated
-                // consecutive values produce one row each.
+                // The walk goes over the group rows, whose handles are negative (-1, -2, ...), and
+                // stops at the first handle whose group print value is null. A row is added only
+                // when the value differs from the last added one, so repeated consecutive values
+                // produce one row each.
                 while (advBandedGridView_KetQua.GetGroupRowPrintValue(rowIndex) != null)
                 {
                     if (tbl.Rows.Count > 0)
                     {
                         if (tbl.Rows[tbl.Rows.Count - 1][0].ToString() != advBandedGridView_KetQua.GetGroupRowPrintValue(rowIndex).ToString())
                         {
-                            // groupIndex counts from 1 and advances once per added row, pairing
-                            // each distinct value with its summary count.
+                            // groupIndex counts down from -1 once per added row, pairing each
+                            // distinct value with its group row's summary count.
                             tbl.Rows.Add(advBandedGridView_KetQua.GetGroupRowPrintValue(rowIndex), advBandedGridView_KetQua.GetGroupSummaryValue(groupIndex, groupSum));
-                            groupIndex++;
+                            groupIndex--;
                         }
                     }
                     else
                     {
                         tbl.Rows.Add(advBandedGridView_KetQua.GetGroupRowPrintValue(rowIndex), advBandedGridView_KetQua.GetGroupSummaryValue(groupIndex, groupSum));
-                        groupIndex++;
+                        groupIndex--;
                     }
-                    rowIndex++;
+                    rowIndex--;
                 }
                 // The dialog is modal and receives the built table.
                 Frm_CN_ThongKe f = new Frm_CN_ThongKe(tbl);
                 f.StartPosition = FormStartPosition.CenterParent;
                 f.ShowDialog();
+                f.Dispose();
             }
         }
         private void barCheckItem1_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -1,4 +1,5 @@
 using System.Reflection;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Xunit;
 
@@ -93,13 +94,35 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
-        public void J14_ChuaChonCTDTThiKhongLuu()
+        public void J14_ChuaChonCTDTHoacSoLopThiKhongLuu()
         {
             using (Frm_CN_ChiaLop form = XemDanhSach())
             {
                 GiaoDien.Tim<TextEdit>(form, "textEdit_MaLop").Text = "K10";
                 GiaoDien.Tim<TextEdit>(form, "textEdit_SoLop").Text = "3";
                 GiaoDien.Bam(form, "Chia lớp");
+                GiaoDien.Chon(form, "gridLookUpEdit_CTDT", "CT1");
+                foreach (string soLop in new[] { "", "0" })
+                {
+                    GiaoDien.Tim<TextEdit>(form, "textEdit_SoLop").Text = soLop;
+                    GiaoDien.Bam(form, "Chia lớp");
+                }
+            }
+            Assert.Empty(CoSoDuLieu.Doc("SELECT MaLop FROM Lop"));
+            Assert.Empty(CoSoDuLieu.Doc("SELECT MaSinhVien FROM SinhVien"));
+        }
+
+        [Fact]
+        public void J14_LuuSinhVienLoiThiBaoVaKhongLuuLop()
+        {
+            using (Frm_CN_ChiaLop form = XemDanhSach())
+            {
+                GiaoDien.Chon(form, "gridLookUpEdit_CTDT", "CT1");
+                // 15 characters: the class codes fit MaLop (20), the student codes, five digits longer, don't.
+                GiaoDien.Tim<TextEdit>(form, "textEdit_MaLop").Text = "DHCNTTK10CLC-LT";
+                GiaoDien.Tim<TextEdit>(form, "textEdit_SoLop").Text = "3";
+                Form hopThoai = GiaoDien.BamVaDongHopThoai(form, "Chia lớp");
+                Assert.Contains("MessageBox", hopThoai.GetType().Name);
             }
             Assert.Empty(CoSoDuLieu.Doc("SELECT MaLop FROM Lop"));
             Assert.Empty(CoSoDuLieu.Doc("SELECT MaSinhVien FROM SinhVien"));

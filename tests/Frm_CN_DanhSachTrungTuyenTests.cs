@@ -48,6 +48,17 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
+        public void J3_LapLaiKhiChiTieuGiamThiBoTrungTuyenCu()
+        {
+            using (Frm_CN_DanhSachTrungTuyen form = LapDanhSach("XT1"))
+            {
+                CoSoDuLieu.Chay("UPDATE XetTuyen SET SoLuong = 2");
+                GiaoDien.Bam(form, "Lập và xem danh sách");
+                Assert.Equal(new[] { "HS01", "HS02" }, CoSoDuLieu.Doc("SELECT MaHoSo FROM HoSoDangKy WHERE TrungTuyen = 1 ORDER BY MaHoSo"));
+            }
+        }
+
+        [Fact]
         public void J3_DiemChuanTinhCaDiemCong()
         {
             CoSoDuLieu.Chay("UPDATE XetTuyen SET SoLuong = 10");

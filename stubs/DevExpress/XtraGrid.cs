@@ -562,35 +562,31 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         }
 
         /// <summary>
-        /// The shown text of the first grouped column in the data row at rowIndex, counted in
-        /// shown order; null when not grouped or past the last row.
+        /// The shown text of the grouped value of the group row rowHandle. Group rows have negative
+        /// handles: -1 for the first first-level group in shown order, -2 for the next, and so on.
+        /// Null for a data row's handle (0 and up), when not grouped or past the last group.
         /// </summary>
-        public string GetGroupRowPrintValue(int rowIndex)
+        public string GetGroupRowPrintValue(int rowHandle)
         {
-            List<object> rows = ShownRows();
-            if (GroupCount == 0 || rowIndex < 0 || rowIndex >= rows.Count)
-            {
-                return null;
-            }
-            return GetDisplayText(rows[rowIndex], GroupedColumns[0]);
+            List<object> group = FindGroup(rowHandle);
+            return group == null ? null : GetDisplayText(group[0], GroupedColumns[0]);
         }
 
-        /// <summary>
-        /// The item's summary over the groupIndex-th first-level group, counting from 1 in shown
-        /// order; null when there is no such group.
-        /// </summary>
-        public object GetGroupSummaryValue(int groupIndex, GridGroupSummaryItem item)
+        /// <summary>The item's summary over the group row rowHandle (see GetGroupRowPrintValue), or null.</summary>
+        public object GetGroupSummaryValue(int rowHandle, GridGroupSummaryItem item)
         {
-            if (GroupCount == 0)
+            List<object> group = FindGroup(rowHandle);
+            return group == null ? null : Summarize(item, group);
+        }
+
+        private List<object> FindGroup(int rowHandle)
+        {
+            if (GroupCount == 0 || rowHandle >= 0)
             {
                 return null;
             }
             List<List<object>> groups = SplitIntoGroups(ShownRows(), GroupedColumns[0]);
-            if (groupIndex < 1 || groupIndex > groups.Count)
-            {
-                return null;
-            }
-            return Summarize(item, groups[groupIndex - 1]);
+            return -rowHandle > groups.Count ? null : groups[-rowHandle - 1];
         }
 
         public override void BeginInit()
