@@ -111,7 +111,7 @@ namespace SV_CN_TuyenSinh
 		private System.Windows.Forms.BindingSource lopBindingSource;
 		private SV_CN_TuyenSinh.QLTDHDataSetTableAdapters.LopTableAdapter lopTableAdapter;
 		private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colSoBaoDanh;
-		private DevExpress.XtraBars.BarButtonItem barButtonItem1;
+		private DevExpress.XtraBars.BarButtonItem barButtonItem_Dong;
 		private System.ComponentModel.IContainer components = null;
 
 		public Frm_CN_ChiaLop()
@@ -200,7 +200,7 @@ namespace SV_CN_TuyenSinh
 		{
 		}
 
-		private void textEdit3_EditValueChanged(object sender, EventArgs e)
+		private void textEdit_SoLop_EditValueChanged(object sender, EventArgs e)
 		{
 			short soLop;
 			// Only updates the hint when there is a list to split and the count parses as a
@@ -344,7 +344,7 @@ namespace SV_CN_TuyenSinh
 			return result;
 		}
 
-		private void barButtonItem1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		private void barButtonItem_Dong_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
 			Close();
 		}
@@ -368,7 +368,7 @@ namespace SV_CN_TuyenSinh
 			this.barButtonItem_XemDanhSach = new DevExpress.XtraBars.BarButtonItem();
 			this.barButtonItem_NapLai = new DevExpress.XtraBars.BarButtonItem();
 			this.barButtonItem_ChiaLop = new DevExpress.XtraBars.BarButtonItem();
-			this.barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
+			this.barButtonItem_Dong = new DevExpress.XtraBars.BarButtonItem();
 			this.bar5 = new DevExpress.XtraBars.Bar();
 			this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
 			this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
@@ -507,7 +507,7 @@ namespace SV_CN_TuyenSinh
 				this.barButtonItem_NapLai,
 				this.barButtonItem_XemDanhSach,
 				this.barButtonItem_ChiaLop,
-				this.barButtonItem1});
+				this.barButtonItem_Dong});
 			this.barManager1.MainMenu = this.bar3;
 			this.barManager1.MaxItemId = 11;
 			this.barManager1.StatusBar = this.bar5;
@@ -531,7 +531,7 @@ namespace SV_CN_TuyenSinh
 				new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem_XemDanhSach),
 				new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.barButtonItem_NapLai, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
 				new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem_ChiaLop),
-				new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem1)});
+				new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem_Dong)});
 			this.bar3.OptionsBar.MultiLine = true;
 			this.bar3.OptionsBar.UseWholeRow = true;
 			this.bar3.Text = "Main menu";
@@ -557,12 +557,12 @@ namespace SV_CN_TuyenSinh
 			this.barButtonItem_ChiaLop.Name = "barButtonItem_ChiaLop";
 			this.barButtonItem_ChiaLop.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem_ChiaLop_ItemClick);
 			// 
-			// barButtonItem1
+			// barButtonItem_Dong
 			// 
-			this.barButtonItem1.Caption = "Đóng";
-			this.barButtonItem1.Id = 10;
-			this.barButtonItem1.Name = "barButtonItem1";
-			this.barButtonItem1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick);
+			this.barButtonItem_Dong.Caption = "Đóng";
+			this.barButtonItem_Dong.Id = 10;
+			this.barButtonItem_Dong.Name = "barButtonItem_Dong";
+			this.barButtonItem_Dong.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem_Dong_ItemClick);
 			// 
 			// bar5
 			// 
@@ -799,7 +799,7 @@ namespace SV_CN_TuyenSinh
 			this.textEdit_SoLop.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
 			this.textEdit_SoLop.Size = new System.Drawing.Size(161, 20);
 			this.textEdit_SoLop.TabIndex = 16;
-			this.textEdit_SoLop.EditValueChanged += new System.EventHandler(this.textEdit3_EditValueChanged);
+			this.textEdit_SoLop.EditValueChanged += new System.EventHandler(this.textEdit_SoLop_EditValueChanged);
 			// 
 			// labelControl_SoLuongLop
 			// 

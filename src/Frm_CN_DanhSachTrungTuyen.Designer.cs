@@ -262,7 +262,7 @@ namespace SV_CN_TuyenSinh
             this.barCheckItem_LienLac.Checked = true;
             this.barCheckItem_LienLac.Id = 19;
             this.barCheckItem_LienLac.Name = "barCheckItem_LienLac";
-            this.barCheckItem_LienLac.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem1_CheckedChanged);
+            this.barCheckItem_LienLac.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem_LienLac_CheckedChanged);
             // 
             // barCheckItem_UuTien
             // 

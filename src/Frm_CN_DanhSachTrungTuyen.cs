@@ -195,10 +195,7 @@ namespace SV_CN_TuyenSinh
             this.Close();
         }
 
-        /// <summary>
-        /// The name is generic, but this handler is wired to the contact-info check item.
-        /// </summary>
-        private void barCheckItem1_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void barCheckItem_LienLac_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             gridBand_LienLac.Visible = barCheckItem_LienLac.Checked;
         }

@@ -234,7 +234,7 @@ namespace SV_CN_TuyenSinh
             this.barCheckItem_LienLac.Checked = true;
             this.barCheckItem_LienLac.Id = 11;
             this.barCheckItem_LienLac.Name = "barCheckItem_LienLac";
-            this.barCheckItem_LienLac.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem1_CheckedChanged);
+            this.barCheckItem_LienLac.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem_LienLac_CheckedChanged);
             // 
             // barCheckItem_UuTien
             // 
@@ -250,7 +250,7 @@ namespace SV_CN_TuyenSinh
             this.barCheckItem_ThiTuyen.Checked = true;
             this.barCheckItem_ThiTuyen.Id = 13;
             this.barCheckItem_ThiTuyen.Name = "barCheckItem_ThiTuyen";
-            this.barCheckItem_ThiTuyen.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem_TuyenSinh_CheckedChanged);
+            this.barCheckItem_ThiTuyen.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem_ThiTuyen_CheckedChanged);
             // 
             // barCheckItem_Diem
             // 

@@ -105,7 +105,7 @@ namespace SV_CN_TuyenSinh
                 f.Dispose();
             }
         }
-        private void barCheckItem1_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void barCheckItem_LienLac_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Each band's visibility follows its check item; all items start checked, so every
             // band is shown at first.
@@ -117,7 +117,7 @@ namespace SV_CN_TuyenSinh
             gridBand_UuTien.Visible = barCheckItem_UuTien.Checked;
         }
 
-        private void barCheckItem_TuyenSinh_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void barCheckItem_ThiTuyen_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             gridBand_ThiTuyen.Visible = barCheckItem_ThiTuyen.Checked;
         }
