@@ -224,7 +224,7 @@ namespace SV_CN_TuyenSinh
 				int slSinhVien = qLTDHDataSet.view_TS_DSTrungTuyen_DongTien.Rows.Count; // Số lượng sinh viên
 				// Decimal division then rounding, e.g. 10 students over 3 classes gives 3.33,
 				// rounded to 3.
-				int sinhVienTrungBinh = (int)Math.Round((decimal)((decimal)slSinhVien / (decimal)slLop), 0); // Số sinh viên trung bình 1 lớp
+				int sinhVienTrungBinh = (int)Math.Round((decimal)slSinhVien / slLop, 0); // Số sinh viên trung bình 1 lớp
 				// Both tables are refilled before rows are added, and ClearBeforeFill empties them
 				// first. The rows added below are then the only ones in Added state, so Update
 				// sends just those as inserts.
