@@ -30,7 +30,7 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
-        public void J11_LookUpsVaDotXetTuyenTheoMaDaChon()
+        public void LookUpsVaDotXetTuyenTheoMaDaChon()
         {
             using (Frm_CN_ChiaLop form = GiaoDien.Mo<Frm_CN_ChiaLop>())
             {
@@ -39,7 +39,7 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
-        public void J12_XemDanhSachTrungTuyenDaDongTienVaCTDT()
+        public void XemDanhSachTrungTuyenDaDongTienVaCTDT()
         {
             using (Frm_CN_ChiaLop form = XemDanhSach())
             {
@@ -50,7 +50,7 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
-        public void J12_ChuaChonDotXetTuyenThiKhongLamGi()
+        public void ChuaChonDotXetTuyenThiKhongLamGi()
         {
             using (Frm_CN_ChiaLop form = GiaoDien.Mo<Frm_CN_ChiaLop>())
             {
@@ -61,7 +61,7 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
-        public void J13_SoSinhVienMoiLop()
+        public void SoSinhVienMoiLop()
         {
             using (Frm_CN_ChiaLop form = XemDanhSach())
             {
@@ -71,7 +71,7 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
-        public void J14_ChiaLopXoayVongVaLuu()
+        public void ChiaLopXoayVongVaLuu()
         {
             using (Frm_CN_ChiaLop form = XemDanhSach())
             {
@@ -94,7 +94,7 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
-        public void J14_ChuaChonCTDTHoacSoLopThiKhongLuu()
+        public void ChuaChonCTDTHoacSoLopThiKhongLuu()
         {
             using (Frm_CN_ChiaLop form = XemDanhSach())
             {
@@ -113,7 +113,7 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
-        public void J14_LuuSinhVienLoiThiBaoVaKhongLuuLop()
+        public void LuuSinhVienLoiThiBaoVaKhongLuuLop()
         {
             using (Frm_CN_ChiaLop form = XemDanhSach())
             {
@@ -129,7 +129,7 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
-        public void J14_MaSinhVienDuNamChuSo()
+        public void MaSinhVienDuNamChuSo()
         {
             MethodInfo getMa = typeof(Frm_CN_ChiaLop).GetMethod("getMa", BindingFlags.NonPublic | BindingFlags.Instance);
             using (Frm_CN_ChiaLop form = new Frm_CN_ChiaLop())
@@ -142,7 +142,7 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
-        public void J15_DongForm()
+        public void DongForm()
         {
             Frm_CN_ChiaLop form = GiaoDien.Mo<Frm_CN_ChiaLop>();
             GiaoDien.Bam(form, "Đóng");

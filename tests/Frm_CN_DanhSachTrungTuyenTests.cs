@@ -29,7 +29,7 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
-        public void J2_LookUpsVaDotXetTuyenTheoMaDaChon()
+        public void LookUpsVaDotXetTuyenTheoMaDaChon()
         {
             using (Frm_CN_DanhSachTrungTuyen form = GiaoDien.Mo<Frm_CN_DanhSachTrungTuyen>())
             {
@@ -38,7 +38,7 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
-        public void J3_LapDanhSachCatTheoChiTieuVaLuuTrungTuyen()
+        public void LapDanhSachCatTheoChiTieuVaLuuTrungTuyen()
         {
             using (Frm_CN_DanhSachTrungTuyen form = LapDanhSach("XT1"))
             {
@@ -48,7 +48,7 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
-        public void J3_LapLaiKhiChiTieuGiamThiBoTrungTuyenCu()
+        public void LapLaiKhiChiTieuGiamThiBoTrungTuyenCu()
         {
             using (Frm_CN_DanhSachTrungTuyen form = LapDanhSach("XT1"))
             {
@@ -59,7 +59,7 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
-        public void J3_DiemChuanTinhCaDiemCong()
+        public void DiemChuanTinhCaDiemCong()
         {
             CoSoDuLieu.Chay("UPDATE XetTuyen SET SoLuong = 10");
             using (Frm_CN_DanhSachTrungTuyen form = LapDanhSach("XT1"))
@@ -70,7 +70,7 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
-        public void J3_ChuaChonDotXetTuyenThiBaoVaKhongLuu()
+        public void ChuaChonDotXetTuyenThiBaoVaKhongLuu()
         {
             using (Frm_CN_DanhSachTrungTuyen form = GiaoDien.Mo<Frm_CN_DanhSachTrungTuyen>())
             {
@@ -82,7 +82,7 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
-        public void J4_ThongKeTheoCotDuocNhom()
+        public void ThongKeTheoCotDuocNhom()
         {
             using (Frm_CN_DanhSachTrungTuyen form = LapDanhSach("XT1"))
             {
@@ -95,7 +95,7 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
-        public void J5_TuyChonHienThiAnHienCacBang()
+        public void TuyChonHienThiAnHienCacBang()
         {
             using (Frm_CN_DanhSachTrungTuyen form = LapDanhSach("XT1"))
             {
@@ -104,7 +104,7 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
-        public void J6_XuatDanhSachDangHienRaCsv()
+        public void XuatDanhSachDangHienRaCsv()
         {
             string tep = Path.Combine(Path.GetTempPath(), "dstt_" + System.Guid.NewGuid().ToString("N") + ".csv");
             using (Frm_CN_DanhSachTrungTuyen form = LapDanhSach("XT1"))
@@ -126,7 +126,7 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
-        public void J7_DongForm()
+        public void DongForm()
         {
             Frm_CN_DanhSachTrungTuyen form = GiaoDien.Mo<Frm_CN_DanhSachTrungTuyen>();
             GiaoDien.Bam(form, "Đóng");

@@ -27,7 +27,7 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
-        public void J8_XemDanhSachThiSinhDau()
+        public void XemDanhSachThiSinhDau()
         {
             using (Frm_CN_InDanhSachVaThongKe form = GiaoDien.Mo<Frm_CN_InDanhSachVaThongKe>())
             {
@@ -39,7 +39,7 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
-        public void J8_TatCaVaRotTheoLuaChon()
+        public void TatCaVaRotTheoLuaChon()
         {
             using (Frm_CN_InDanhSachVaThongKe form = GiaoDien.Mo<Frm_CN_InDanhSachVaThongKe>())
             {
@@ -51,7 +51,7 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
-        public void J9_ThongKeTheoCotDuocNhom()
+        public void ThongKeTheoCotDuocNhom()
         {
             using (Frm_CN_InDanhSachVaThongKe form = GiaoDien.Mo<Frm_CN_InDanhSachVaThongKe>())
             {
@@ -65,7 +65,7 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
-        public void J10_TuyChonHienThiAnHienCacBang()
+        public void TuyChonHienThiAnHienCacBang()
         {
             using (Frm_CN_InDanhSachVaThongKe form = GiaoDien.Mo<Frm_CN_InDanhSachVaThongKe>())
             {

@@ -111,7 +111,7 @@ namespace SV_CN_TuyenSinh.Tests
             return nguon.List.Cast<DataRowView>().Select(r => Convert.ToString(r[lookUp.Properties.ValueMember])).ToList();
         }
 
-        /// <summary>The lookups list the course, level and major codes; choosing them narrows the rounds (J2, J11).</summary>
+        /// <summary>The lookups list the course, level and major codes; choosing them narrows the rounds.</summary>
         public static void KiemTraLookUpsVaDotXetTuyen(Form form)
         {
             Assert.Equal(new[] { "K10", "K11" }, DanhSach(form, "gridLookUpEdit_KhoaHoc"));
@@ -202,7 +202,7 @@ namespace SV_CN_TuyenSinh.Tests
             return bang;
         }
 
-        /// <summary>Each band's check item hides the band's columns, then shows them again (J5, J10).</summary>
+        /// <summary>Each band's check item hides the band's columns, then shows them again.</summary>
         public static void KiemTraAnHienBang(Form form)
         {
             Dictionary<string, string> cotCuaBang = new Dictionary<string, string>

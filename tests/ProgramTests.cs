@@ -36,7 +36,7 @@ namespace SV_CN_TuyenSinh.Tests
         }
 
         [Fact]
-        public void J1_MoFormTheoTenLop()
+        public void MoFormTheoTenLop()
         {
             Assert.IsType<Frm_CN_ChiaLop>(ChayChuongTrinh(new[] { "Frm_CN_ChiaLop" }, out int soKhoaHoc));
             Assert.Equal(2, soKhoaHoc);
